@@ -16,14 +16,14 @@ namespace ComboWithItemsSourceBinding_WPF
         {
             this.InitializeComponent();
 
-            List<Location> locationss = new List<Location>();
+            List<Location> locations = new List<Location>();
 
             
             Location Europe = new Location { Continent = "Eurpope" };
             Location Asia = new Location { Continent = "Asia" };
 
-            locationss.Add(Europe);
-            locationss.Add(Asia);
+            locations.Add(Europe);
+            locations.Add(Asia);
 
             Europe.AvailableCountries.Add(new Country { ID = 1, Name = "Germany" });
             Europe.AvailableCountries.Add(new Country { ID = 2, Name = "France" });
@@ -33,7 +33,7 @@ namespace ComboWithItemsSourceBinding_WPF
             Asia.AvailableCountries.Add(new Country { ID = 1, Name = "China" });
             Asia.AvailableCountries.Add(new Country { ID = 2, Name = "South Korea" });
 
-            RadGridView1.ItemsSource = locationss;
+            RadGridView1.ItemsSource = locations;
 
             Europe.PropertyChanged += Europe_PropertyChanged;
             Asia.PropertyChanged += Asia_PropertyChanged;
